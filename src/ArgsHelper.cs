@@ -10,14 +10,12 @@ namespace BizTalk.BuildGenerator.UI
     {
         public static void Save(String path, GenerationArgs args)
         {
-            // FileMode.Create truncates an existing file, so a failure during serialization leaves
-            // the previous settings lost or partly written.
-            using (FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write))
+            // Serialized to memory first, so that a failure leaves the file saved before as it was.
+            using (var buffer = new MemoryStream())
             {
                 var serializer = new XmlSerializer(typeof(GenerationArgs));
-                serializer.Serialize(fileStream, args);
-                fileStream.Flush();
-                fileStream.Close();
+                serializer.Serialize(buffer, args);
+                File.WriteAllBytes(path, buffer.ToArray());
             }
         }
 

@@ -43,9 +43,7 @@ namespace BizTalk.BuildGenerator.UI
         /// </summary>
         public void GenerationComplete()
         {
-            // Moves on from whichever page is selected. This reaches FinalPage only while
-            // GenerateFilesPage is selected.
-            BuildFileGenerationWizard.SelectedPage = BuildFileGenerationWizard.SelectedPage.NextPage;
+            BuildFileGenerationWizard.SelectedPage = FinalPage;
         }
 
         private void Wizard1Cancel(object sender, EventArgs e)
@@ -134,6 +132,7 @@ namespace BizTalk.BuildGenerator.UI
         private void ChooseApplicationPageBeforeMoveNext(object sender, CancelEventArgs e)
         {
             var result = applicationDescriptionControl1.MoveNext();
+            if (result.ContainsError) MessageBox.Show(result.ErrorMessage);
             if (!result.CanMoveNext) e.Cancel = true;
 
         }
@@ -159,8 +158,6 @@ namespace BizTalk.BuildGenerator.UI
         private void ApplicationDeploymentPageBeforeMoveNext(object sender, CancelEventArgs e)
         {
             var result = applicationDeploymentControl1.MoveNext();
-            // Only some pages show the error message. On the others a refusal just keeps the page
-            // open.
             if(result.ContainsError) MessageBox.Show(result.ErrorMessage);
             if (!result.CanMoveNext) e.Cancel = true;
         }
