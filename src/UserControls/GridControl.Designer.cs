@@ -25,6 +25,8 @@ namespace BizTalk.BuildGenerator.UI.UserControls
         {
             this.hintLabel = new System.Windows.Forms.Label();
             this.grid = new System.Windows.Forms.DataGridView();
+            this.addButton = new System.Windows.Forms.Button();
+            this.removeButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             this.SuspendLayout();
             // 
@@ -37,14 +39,34 @@ namespace BizTalk.BuildGenerator.UI.UserControls
             // 
             // grid
             // 
+            this.grid.AllowUserToAddRows = false;
             this.grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.grid.Name = "grid";
             this.grid.TabIndex = 1;
+            // 
+            // addButton
+            // 
+            this.addButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.addButton.Name = "addButton";
+            this.addButton.TabIndex = 2;
+            this.addButton.Text = "Add a row";
+            this.addButton.Click += new System.EventHandler(this.AddButtonClick);
+            // 
+            // removeButton
+            // 
+            this.removeButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.removeButton.Name = "removeButton";
+            this.removeButton.TabIndex = 3;
+            this.removeButton.Text = "Remove the selected row";
+            this.removeButton.Click += new System.EventHandler(this.RemoveButtonClick);
             // 
             // GridControl
             // 
             this.Controls.Add(this.grid);
+            this.Controls.Add(this.addButton);
+            this.Controls.Add(this.removeButton);
             this.Controls.Add(this.hintLabel);
             this.Name = "GridControl";
             this.Size = new System.Drawing.Size(680, 335);
@@ -56,5 +78,7 @@ namespace BizTalk.BuildGenerator.UI.UserControls
 
         protected System.Windows.Forms.Label hintLabel;
         protected System.Windows.Forms.DataGridView grid;
+        private System.Windows.Forms.Button addButton;
+        private System.Windows.Forms.Button removeButton;
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -9,6 +11,8 @@ namespace BizTalk.BuildGenerator.UI.UserControls
     /// </summary>
     public partial class GridControl : UserControl
     {
+        private Action _addRow;
+
         public GridControl()
         {
             InitializeComponent();
@@ -17,9 +21,21 @@ namespace BizTalk.BuildGenerator.UI.UserControls
         /// <summary>
         /// Shows the list; rows that the user adds, edits or deletes change the list itself.
         /// </summary>
-        protected void Bind<T>(List<T> list)
+        protected void Bind<T>(List<T> list) where T : new()
         {
-            grid.DataSource = new BindingList<T>(list);
+            var rows = new BindingList<T>(list);
+            grid.DataSource = rows;
+            _addRow = () => rows.Add(new T());
+        }
+
+        private void AddButtonClick(object sender, EventArgs e)
+        {
+            _addRow();
+        }
+
+        private void RemoveButtonClick(object sender, EventArgs e)
+        {
+            if (grid.CurrentRow != null) ((IList)grid.DataSource).RemoveAt(grid.CurrentRow.Index);
         }
     }
 }
