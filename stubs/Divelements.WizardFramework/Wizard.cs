@@ -33,7 +33,6 @@ namespace Divelements.WizardFramework
             _cancel.Click += (sender, e) => Cancel?.Invoke(this, EventArgs.Empty);
         }
 
-        [DefaultValue(null)]
         public WizardPage SelectedPage
         {
             get { return _selectedPage; }

@@ -26,7 +26,6 @@ namespace Divelements.WizardFramework
 
         public WizardPage PreviousPage { get; set; }
 
-        [DefaultValue(true)]
         public bool AllowMoveNext
         {
             get { return _allowMoveNext; }
