@@ -83,7 +83,7 @@ namespace BizTalk.BuildGenerator.UI
 			this.BuildFileGenerationWizard.SelectedPage = this.BuildPropertiesWizardPage;
 			this.BuildFileGenerationWizard.Size = new System.Drawing.Size(774, 474);
 			this.BuildFileGenerationWizard.TabIndex = 0;
-			this.BuildFileGenerationWizard.Cancel += new System.EventHandler(this.Wizard1Cancel);
+			this.BuildFileGenerationWizard.Cancel += new System.EventHandler(this.BuildFileGenerationWizardCancel);
 			// 
 			// GenerateFilesPage
 			// 

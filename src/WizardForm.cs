@@ -46,7 +46,7 @@ namespace BizTalk.BuildGenerator.UI
             BuildFileGenerationWizard.SelectedPage = FinalPage;
         }
 
-        private void Wizard1Cancel(object sender, EventArgs e)
+        private void BuildFileGenerationWizardCancel(object sender, EventArgs e)
         {
             Close();
         }
